@@ -36,5 +36,11 @@ namespace ZalleDor
             WatchList.OpenWatchListFile();
             Assert.False(WatchList.SearchWatchListBool("K1ABC"));
         }
+
+        [Fact]
+        public void LoTWLookUpAnswersNotAUser()
+        {
+            Assert.False(LoTWUsers.CheckIfInList("K1ABC"));
+        }
     }
 }
